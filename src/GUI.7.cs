@@ -5,6 +5,7 @@ using System.IO.Ports;
 using System.Diagnostics;
 using System.Threading;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
 using AxMicrosoft.Vbe.Interop.Forms;
 
@@ -166,7 +167,7 @@ namespace WindowsFormsApplication1
             btnScope.Enabled = false;
 
             // suche alle COM-Ports die vom System erkannt werden
-            SerialPort.GetPortNames();
+            comPort_UV_pad = SerialPort.GetPortNames().LastOrDefault() ?? "";
            
             // The four transfer steps run one after another on the UI thread, header before
             // measurement data.

@@ -6,21 +6,15 @@ namespace WindowsFormsApplication1
     public partial class GUI : System.Windows.Forms.Form
     {
 
-        private bool durchENTERaufgerufen;
         private bool first_start_flag = true;
-        private bool spektralBereichGezeichnet;
         private double delta_X = 200;
         private double[] wellenlaenge = new double[512];
         private double[,] spektrum_array_pos_messwerte = new double[50, 512];
         private int maximaleAnzahlMessungen = 50;
         private int bytesProMessung = 6350;
-        private int messungenAngezeigtCounter;
         private int[,] messungGezeichnetFlag = new int[50, 1];
         private int[,] farbeVergeben = new int[10, 2];
         private int[,] verknuepfungNummerMessungUndZeilennummer = new int[10, 2];
-        private int rgb_rot_anteil;
-        private int rgb_gruen_anteil;
-        private int rgb_blau_anteil;
         private long[,] messdauer_t = new long[50, 1];
         private long[,] integrationszeit_t = new long[50, 1];
         private long[,] aussteuerungInProzent = new long[50, 1];
@@ -32,10 +26,6 @@ namespace WindowsFormsApplication1
         private long[,] zeitverlauf_array_pos_messwerte_UVB = new long[50, 480];
         private long[,] zeitverlauf_array_pos_messwerte_UVC = new long[50, 480];
         private long[,] zeitverlauf_array_pos_messwerte_VIS = new long[50, 480];
-        private System.Windows.Forms.DataVisualization.Charting.Chart chartSpectrum;
-        private System.Windows.Forms.DataVisualization.Charting.Chart chartSpectrum2;
-        private System.Windows.Forms.DataVisualization.Charting.Chart chartSpectrum3;
-        private System.Windows.Forms.DataVisualization.Charting.Chart chartSpectrum4;
         private string[] split = new string[317502];  
         private string[] wholeString = new string[317502];
         private string[] wirkfunktionALLE = new string[10];
@@ -60,13 +50,6 @@ namespace WindowsFormsApplication1
         private string geraeteVersion = "???";
         private string uv_offset = "";
         private string ausgewaehlteSprache = "DE";
-        private System.Windows.Forms.TextBox textBox_ymax;
-        private System.Windows.Forms.TextBox textBox_ymin;
-        private System.Windows.Forms.TextBox textBox_xmax;
-        private System.Windows.Forms.TextBox textBox_xmin;
-        private System.Windows.Forms.DataGridView dataGridView1;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn Export_Marker;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Messung;
 
         public GUI()
         {
