@@ -82,6 +82,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
             foreach (Series series in Series)
             {
+                if (series.Points.Count == 0)
+                    continue;
                 PointPairList punkte = new PointPairList();
                 foreach (DataPoint punkt in series.Points)
                     punkte.Add(punkt.XValue, punkt.YValues[0]);
@@ -90,11 +92,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 {
                     kurve = pane.AddBar(series.LegendText, punkte, series.Color);
                     ((BarItem)kurve).Bar.Fill = new Fill(series.Color);
-                    if (series.Points.Count > 0)
-                    {
-                        pane.XAxis.Type = AxisType.Text;
-                        pane.XAxis.Scale.TextLabels = series.Points.OrderBy(p => p.XValue).Select(p => p.AxisLabel).ToArray();
-                    }
+                    pane.XAxis.Type = AxisType.Text;
+                    pane.XAxis.Scale.TextLabels = series.Points.OrderBy(p => p.XValue).Select(p => p.AxisLabel).ToArray();
                 }
                 else
                 {
