@@ -351,6 +351,8 @@ namespace WindowsFormsApplication1
                         }
                     }
 
+                    chartSpectrum2.Series[u].Points.Clear(); // Kurven leeren, damit sie nicht doppelt gezeichnet werden.
+                    loescheSpektralBereich();
                     zeichneZeitverlauf(u, i);
                     zeichneSpektralBereich(i);
                     fuegeSpektrallegendeEin();

@@ -176,13 +176,16 @@ public class GUITests : IDisposable
     [Fact]
     public void Eine_Messung_zeigt_ihre_Baender_Spitzen_und_Dosen()
     {
+        // Von zwei gezeichneten Messungen zurück zu einer: jede Kurve steht nur einmal im Chart.
         Verbinde();
         KlickeZeile(0);
+        KlickeZeile(2);
+        KlickeZeile(2);
         Feld<TabControl>("tabControl1").SelectedIndex = 1;
 
         Chart verlauf = Feld<Chart>("chartSpectrum2");
         Assert.Equal(new[] { "UVA", "UVB", "UVC", "VIS" }, verlauf.Series.Skip(10).Select(s => s.LegendText));
-        Assert.All(verlauf.Series.Skip(10), s => Assert.Equal(480, s.Points.Count));
+        Assert.All(verlauf.Series.Skip(10).Prepend(verlauf.Series[0]), s => Assert.Equal(480, s.Points.Count));
         Assert.Equal(45, verlauf.Series[10].Points.Max(p => p.YValues[0]));
         Assert.True(Feld<GroupBox>("groupBox2").Visible);
         Assert.Equal("74", Feld<TextBox>("textBox_Gesamt_Emax").Text);
