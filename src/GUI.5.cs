@@ -253,6 +253,9 @@ namespace WindowsFormsApplication1
                     if (wholeString[i*bytesProMessung] != "FF") {
 
                     
+                    // Leere Speicherplätze vor der ersten Messung bekommen ebenfalls eine Leerzeile.
+                    while (dataGridView1.Rows.Count < i)
+                        dataGridView1.Rows.Add(noMeasurements);
                     dataGridView1.Rows.Add(1);
                     dataGridView1.Rows[i].Cells["Export_Marker"].Value = "false";
                     dataGridView1.Rows[i].Cells["Messung"].Value = timestamp_de[i, 0];

@@ -73,21 +73,22 @@ namespace WindowsFormsApplication1
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
 
+                StreamWriter sw = null;
                 try
                 {
                     // Opening and closing the file right away makes a locked or unwritable target
-                    // raise an IOException here, before any content is built. The catch below
-                    // reports that with message 4.
+                    // raise an IOException or UnauthorizedAccessException here, before any content
+                    // is built. The catches below report that with message 4.
                     myStream = File.OpenWrite(saveFileDialog1.FileName);
 
-                    // The StreamWriter below replaces the file's content. It is not wrapped in
-                    // using, so an exception thrown later leaves it open until it is collected.
+                    // The StreamWriter below replaces the file's content. The finally below closes
+                    // it, also when an exception is thrown while writing.
                     myStream.Close();
                     // **************************************************************************************************************
                     // ******************************************************** Export Informationen ********************************
 
                         //Creating a StreamWriter 
-                        StreamWriter sw = new StreamWriter(@saveFileDialog1.FileName);
+                        sw = new StreamWriter(@saveFileDialog1.FileName);
 
                         // Any language value other than "DE" gets the English labels and number
                         // format.
@@ -102,7 +103,7 @@ namespace WindowsFormsApplication1
                         else //EN
                             sw.Write(geraeteName + " Serial number:;");
 
-                        // Row selection rule used by nearly every block below. The marked export
+                        // Row selection rule used by every block below. The marked export
                         // takes rows whose Export_Marker is "True". The all export takes rows
                         // whose "Messung" cell is not the " * Keine Messung * " placeholder, so
                         // empty slots are skipped.
@@ -199,9 +200,8 @@ namespace WindowsFormsApplication1
                             else
                                 sw.Write("Actinic function[" + i + "]:;");
 
-                            // This loop differs from the others: the all export writes a value for
-                            // every slot, placeholder rows included, so these rows can be wider
-                            // than the other rows when some slots are empty.
+                            // Same row selection rule as the other blocks, so these rows are as
+                            // wide as the data rows.
                             for (int j = 0; j < maximaleAnzahlMessungen; j++)
                             {
                                 if (name == "btnExport_Markiert")
@@ -209,7 +209,7 @@ namespace WindowsFormsApplication1
                                     if (dataGridView1["Export_Marker", j].Value.ToString() == "True")
                                         sw.Write(wirkfunktionALLE[z] + ";");
                                 }
-                                else if (name == "btnExport_Alle")
+                                else if ((name == "btnExport_Alle") && (dataGridView1["Messung", j].Value.ToString() != " * Keine Messung * "))
                                     sw.Write(wirkfunktionALLE[z] + ";");
                             }
 
@@ -896,9 +896,19 @@ namespace WindowsFormsApplication1
                 }
                 catch (IOException)
                 {
-                    // Only IOException is caught. Other exceptions, such as a null grid cell or a
-                    // timestamp that is too short, escape the handler and skip the cursor reset.
+                    // Only IOException and UnauthorizedAccessException are caught. Other
+                    // exceptions, such as a null grid cell or a timestamp that is too short, escape
+                    // the handler and skip the cursor reset.
                     benutzerMeldungAusgeben(4);
+                }
+                catch (UnauthorizedAccessException) // schreibgeschützte Datei oder Ordner
+                {
+                    benutzerMeldungAusgeben(4);
+                }
+                finally
+                {
+                    if (sw != null)
+                        sw.Close();
                 }
 
             }

@@ -459,9 +459,9 @@ namespace WindowsFormsApplication1
                 // and a summed dose of 200 give 1.1, and every band dose below is multiplied by
                 // 1.1.
                 abweichungZuUVpad = (deltaGesamtBestrahlung / dosis_gesamt);
-                // 0/0 yields NaN, which a German culture prints as "n. def."; on that text match
-                // the factor falls back to 1, so the doses stay unscaled.
-                if (abweichungZuUVpad.ToString() == "n. def.")
+                // A summed dose of 0 yields NaN (0/0) or Infinity; then the factor falls back to
+                // 1, so the doses stay unscaled.
+                if (double.IsNaN(abweichungZuUVpad) || double.IsInfinity(abweichungZuUVpad))
                 {
                     abweichungZuUVpad = 1;
                 }
@@ -504,23 +504,23 @@ namespace WindowsFormsApplication1
             {
                 // Enter is character 13. All four range boxes are checked, not only the sender.
                 // Any non-digit, including a minus sign, empties that box and ends the handling;
-                // an empty box passes.
-                if (System.Text.RegularExpressions.Regex.IsMatch(textBox_xmin.Text.ToString(), "[^0-9]"))
+                // an empty box ends it too, since the branches below parse the other boxes as well.
+                if (System.Text.RegularExpressions.Regex.IsMatch(textBox_xmin.Text.ToString(), "[^0-9]|^$"))
                 {
                     textBox_xmin.Text = "";
                     return;
                 }
-                else if (System.Text.RegularExpressions.Regex.IsMatch(textBox_xmax.Text.ToString(), "[^0-9]"))
+                else if (System.Text.RegularExpressions.Regex.IsMatch(textBox_xmax.Text.ToString(), "[^0-9]|^$"))
                 {
                     textBox_xmax.Text = "";
                     return;
                     }
-                else if (System.Text.RegularExpressions.Regex.IsMatch(textBox_ymin.Text.ToString(), "[^0-9]"))
+                else if (System.Text.RegularExpressions.Regex.IsMatch(textBox_ymin.Text.ToString(), "[^0-9]|^$"))
                 {
                     textBox_ymin.Text = "";
                     return;
                 }
-                else if (System.Text.RegularExpressions.Regex.IsMatch(textBox_ymax.Text.ToString(), "[^0-9]"))
+                else if (System.Text.RegularExpressions.Regex.IsMatch(textBox_ymax.Text.ToString(), "[^0-9]|^$"))
                 {
                     textBox_ymax.Text = "";
                     return;

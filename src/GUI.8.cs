@@ -1507,6 +1507,8 @@ namespace WindowsFormsApplication1
 			this.Text = "";
 			this.FormClosing += new FormClosingEventHandler(this.oberflaecheSchliessen);
 			this.Load += new EventHandler(this.GUI_Load);
+			this.groupBox2.ResumeLayout(false);
+			this.groupBox2.PerformLayout();
 			this.tabControl1.ResumeLayout(false);
 			this.tabPage1.ResumeLayout(false);
 			((ISupportInitialize)this.chartSpectrum).EndInit();

@@ -286,6 +286,8 @@ namespace WindowsFormsApplication1
                 { chartSpectrum.ChartAreas[0].AxisY.Interval = 65; }
             else if (max_value < 700)
                 { chartSpectrum.ChartAreas[0].AxisY.Interval = 70; }
+            else
+                { chartSpectrum.ChartAreas[0].AxisY.Interval = Math.Round(max_value / 10, 0); }
         }
 
         private void set_max_Y_Value_Chart_Zeitverlauf(bool spektral, long YWert)
@@ -354,6 +356,8 @@ namespace WindowsFormsApplication1
                 chartSpectrum2.ChartAreas[0].AxisY.Interval = 65;
             else if (max_value < 700)
                 chartSpectrum2.ChartAreas[0].AxisY.Interval = 70;
+            else
+                chartSpectrum2.ChartAreas[0].AxisY.Interval = max_value / 10;
 
             textBox_ymin.Text = chartSpectrum2.ChartAreas[0].AxisY.Minimum.ToString();
             textBox_ymax.Text = chartSpectrum2.ChartAreas[0].AxisY.Maximum.ToString();

@@ -403,15 +403,15 @@ namespace WindowsFormsApplication1
             for (int i = 79; i <= 268; i++)
                 results += Convert.ToString((char)Convert.ToInt32(wholeString[i], 16));
 
-            //hier wird der String ohne Leerzeichen in Abschnitte zu je 18 Zeichen aufgeteilt
+            //hier wird der String ohne Leerzeichen in Abschnitte zu je 19 Zeichen aufgeteilt
             int c2 = 0;
             int stringCounter = 0;
             String ergebnis = "";
 
             // Spaces are dropped, but stringCounter still counts them, so each chunk is cut by
             // position in the raw text, not by the number of kept characters. A chunk is stored
-            // whenever the position reaches 18, 36, 54 and so on up to 180, which gives ten
-            // entries. Characters after position 180 stay in ergebnis and are not stored.
+            // whenever the position reaches 18, 37, 56 and so on up to 189, which gives ten
+            // entries of 19 positions each.
             foreach (char ch in results)
             {
                 if(ch != ' ')
@@ -421,7 +421,7 @@ namespace WindowsFormsApplication1
 
                 // The check comes before the increment, so the first chunk closes once the
                 // character at position 18 has been handled.
-                if(stringCounter == 18 * (c2+1))
+                if(stringCounter == 19 * (c2+1) - 1)
                 {
                     wirkfunktionALLE[c2] = ergebnis;
                     ergebnis = "";

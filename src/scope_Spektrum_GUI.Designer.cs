@@ -155,6 +155,7 @@ namespace WindowsFormsApplication1
             this.comboBox_scope_Integrationszeit.Size = new System.Drawing.Size(111, 27);
             this.comboBox_scope_Integrationszeit.TabIndex = 2;
             this.comboBox_scope_Integrationszeit.Text = "100 ms";
+            this.comboBox_scope_Integrationszeit.SelectedIndexChanged += new System.EventHandler(this.comboBox_scope_Integrationszeit_SelectedIndexChanged);
             // 
             // groupBox_scope_Integrationszeit
             // 
@@ -177,8 +178,8 @@ namespace WindowsFormsApplication1
             this.axSpinButton1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("axSpinButton1.OcxState")));
             this.axSpinButton1.Size = new System.Drawing.Size(20, 28);
             this.axSpinButton1.TabIndex = 3;
-            this.axSpinButton1.SpinUp += new System.EventHandler(this.btn_raw_t_int_plus_Click);
-            this.axSpinButton1.SpinDown += new System.EventHandler(this.btn_raw_t_int_minus_Click);
+            this.axSpinButton1.SpinUp += new System.EventHandler(this.btn_inc_t_Int2_Click);
+            this.axSpinButton1.SpinDown += new System.EventHandler(this.btn_dec_t_Int2_Click);
             // 
             // btn_scope_Stop
             // 

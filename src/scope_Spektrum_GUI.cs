@@ -146,7 +146,7 @@ namespace WindowsFormsApplication1
                 }
             }
 
-            catch (NullReferenceException exc)
+            catch (ArgumentException exc)
             {
                 MessageBox.Show("Please select one COM-Port.", "Important Note",
                 MessageBoxButtons.OK,
@@ -419,14 +419,14 @@ namespace WindowsFormsApplication1
             // There are 23 entries, with indexes 0 to 22.
             if (comboBox_scope_Integrationszeit.SelectedIndex < 22)
             {
-                comboBox_RAW_Integrationszeit.SelectedIndex = comboBox_scope_Integrationszeit.SelectedIndex + 1;
+                comboBox_scope_Integrationszeit.SelectedIndex = comboBox_scope_Integrationszeit.SelectedIndex + 1;
             }
         }
         private void btn_dec_t_Int2_Click(object sender, EventArgs e)
         {
-            if (comboBox_scope_Integrationszeit.SelectedIndex < 22)
+            if (comboBox_scope_Integrationszeit.SelectedIndex > 0)
             {
-                comboBox_RAW_Integrationszeit.SelectedIndex = comboBox_scope_Integrationszeit.SelectedIndex - 1;
+                comboBox_scope_Integrationszeit.SelectedIndex = comboBox_scope_Integrationszeit.SelectedIndex - 1;
             }
         }
         private void btn_raw_t_int_plus_Click(object sender, EventArgs e)
@@ -453,6 +453,12 @@ namespace WindowsFormsApplication1
             t_Int = Convert.ToString(comboBox_RAW_Integrationszeit.SelectedIndex);
         }
 
+        private void comboBox_scope_Integrationszeit_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Wie beim RAW-Reiter ist der Index das Byte der Integrationszeit.
+            t_Int = Convert.ToString(comboBox_scope_Integrationszeit.SelectedIndex);
+        }
+
         //Verstärkung
         private void radioButton_RAW_gain_high_CheckedChanged(object sender, EventArgs e)
         {
@@ -469,12 +475,21 @@ namespace WindowsFormsApplication1
         //RAW Messung stoppen
         private void btn_raw_Stop_Click(object sender, EventArgs e)
         {
-            // The stop byte 201 must be written before Close. Once the port is closed, the write
-            // would throw.
-            sendStringAnComPort("201");
+            // The stop byte 201 must be written before Close. On a port that is already closed or
+            // broken the write throws; the stop then goes on without the byte.
+            try
+            {
+                sendStringAnComPort("201");
+            }
+            catch (SystemException)
+            {
+            }
             serialPort_scope.Close();
             raw = false;
             stop_gedrueckt = true;
+            // Ein halb empfangenes Spektrum wird verworfen, damit der nächste Start wieder anfordert.
+            gezeichnet = true;
+            countBytesReceived = -1;
             btn_raw_Start.Enabled = true;
             btn_raw_Stop.Enabled = false;
             groupBox_ADC_Einstellungen.Enabled = false;

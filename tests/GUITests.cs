@@ -109,6 +109,22 @@ public class GUITests : IDisposable
         return Path.Combine(Path.GetTempPath(), Guid.NewGuid() + endung);
     }
 
+    // Runs the action with one of the example files in the program folder changed line by line,
+    // then puts the file back.
+    static void MitDatei(string name, Func<List<string>, IEnumerable<string>> aendern, Action aktion)
+    {
+        string datei = Path.Combine(Application.StartupPath, name), vorher = File.ReadAllText(datei);
+        File.WriteAllLines(datei, aendern(File.ReadAllLines(datei).ToList()).ToArray());
+        try
+        {
+            aktion();
+        }
+        finally
+        {
+            File.WriteAllText(datei, vorher);
+        }
+    }
+
     [Fact]
     public void Start_zeigt_leeres_Fenster()
     {
@@ -141,6 +157,12 @@ public class GUITests : IDisposable
         foreach (string knopf in new[] { "btnExport_Alle", "btnExport_Markiert", "btnInfo", "btnCharts", "btnFormatieren" })
             Assert.True(Feld<Button>(knopf).Enabled, knopf);
         Assert.Equal(SerialPort.GetPortNames().LastOrDefault() ?? "", Feld<string>("comPort_UV_pad"));
+
+        // Ist der erste Speicherplatz leer, steht jede Messung trotzdem in der Zeile ihres Platzes.
+        MitDatei("example_measurements.ost", z => z.Take(1).Concat(z.Skip(1 + 6350).Take(6350)).Concat(z.Skip(1).Take(6350)).Concat(z.Skip(1 + 2 * 6350)), Verbinde);
+        Assert.Equal(new[] { " * Keine Messung * ", "31.05.2024 - 12:00:07", "02.06.2024 - 09:30:45" }, tabelle.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Messung"].Value));
+        KlickeZeile(1);
+        Assert.Equal(75, Feld<Chart>("chartSpectrum3").Series[0].Points[0].YValues[0]);
     }
 
     [Fact]
@@ -193,6 +215,11 @@ public class GUITests : IDisposable
         Assert.Equal("3778", Feld<TextBox>("textBox_Gesamt_Dosis").Text);
         Assert.Equal("2290", Feld<TextBox>("textBox_UVA_Dosis").Text);
         Assert.Equal("60", Feld<TextBox>("textBox_UVC_Dosis").Text);
+
+        // Ohne Zeitverlauf ist die Summe 0: der Abweichungsfaktor fällt auf 1, die Dosen bleiben 0.
+        MitDatei("example_measurements.ost", z => z.Select((zeile, i) => i > 2055 && i < 6280 ? "00" : zeile), () => { Verbinde(); KlickeZeile(0); });
+        Assert.Equal("0", Feld<TextBox>("textBox_Gesamt_Dosis").Text);
+        Assert.Equal("0", Feld<TextBox>("textBox_UVA_Dosis").Text);
     }
 
     [Fact]
@@ -236,6 +263,12 @@ public class GUITests : IDisposable
         Assert.Equal("0", xmin.Text);
         Assert.Equal("2290", Feld<TextBox>("textBox_UVA_Dosis").Text);
 
+        // Ist ein anderes Feld leer, bleibt Enter ohne Wirkung.
+        xmin.Text = "";
+        Ereignis(xmax, "KeyPress", new KeyPressEventArgs('\r'));
+        Assert.Equal(60, achseX.Maximum);
+        xmin.Text = "0";
+
         // Ein Überlauf setzt das Feld auf seinen Vorgabewert zurück und lässt die Achse stehen.
         xmax.Text = "99999999999";
         Ereignis(xmax, "KeyPress", new KeyPressEventArgs('\r'));
@@ -257,6 +290,14 @@ public class GUITests : IDisposable
         Assert.Contains("Kalibrierdatum gültig bis: \t15.03.2026", info);
         Assert.Contains("Speicherbelegung: \t\t3/50", info);
         Assert.Contains("Wirkfunktionen: \t\tErythem\n\t\t\tAuge\n\t\t\tDNA\n", info);
+
+        // Zehn Namen zu je 19 Zeichen füllen den ganzen Block.
+        string[] namen = { "Erythem", "Auge", "DNA", "Pflanzenwachstum", "Haut", "Netzhaut", "Blaulicht", "Vitamin-D", "Photokeratitis", "Photosynthese" };
+        string block = string.Concat(namen.Select(n => n.PadRight(19)));
+        meldungen.Clear();
+        MitDatei("config.ost", z => z.Select((zeile, i) => i >= 79 && i <= 268 ? ((int)block[i - 79]).ToString("X2") : zeile), Verbinde);
+        Bediene(() => Klicke("btnInfo"), "OK");
+        Assert.Contains("Wirkfunktionen: \t\t" + string.Join("\n\t\t\t", namen) + "\n", meldungen.Single());
     }
 
     [Fact]
@@ -279,6 +320,12 @@ public class GUITests : IDisposable
         KlickeZeile(2);
         Bediene(() => Klicke("btnExport_Markiert"), markiert);
         Assert.Contains("Messdatum:;02.06.2024;", File.ReadAllLines(markiert));
+
+        // Ein Ordner ohne Schreibrecht (auch für root) zeigt Meldung 4.
+        meldungen.Clear();
+        Bediene(() => Klicke("btnExport_Alle"), "/sys/kernel/notes", "OK");
+        Assert.Equal("Export konnte nicht ausgeführt werden.\n\nDie Datei wird bereits verwendet.", meldungen.Last());
+        Assert.Equal(Cursors.Default, gui.Cursor);
     }
 
     [Fact]
@@ -362,21 +409,41 @@ public class GUITests : IDisposable
     public void Scope_Dialog_oeffnet_und_stellt_die_Integrationszeit_ein()
     {
         List<string> integrationszeiten = new List<string>();
+        Exception fehler = null;
         Action<Form> scope = dialog =>
         {
-            Feld<Button>(dialog, "btn_scope_Start").PerformClick();
-            foreach (int y in new[] { 2, 2, 20 })
+            try
             {
-                Ereignis(Feld<Control>(dialog, "axSpinButton1"), "MouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, y, 0));
-                integrationszeiten.Add(Feld<string>(dialog, "t_Int"));
+                Feld<Button>(dialog, "btn_scope_Start").PerformClick();
+                ComboBox zeit = Feld<ComboBox>(dialog, "comboBox_scope_Integrationszeit");
+                foreach (int y in new[] { 2, 2, 20, -1, 20 })
+                {
+                    // y = -1: zuerst die kürzeste Zeit wählen, dann abwärts klicken.
+                    if (y < 0)
+                        zeit.SelectedIndex = 0;
+                    else
+                        Ereignis(Feld<Control>(dialog, "axSpinButton1"), "MouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, y, 0));
+                    integrationszeiten.Add(zeit.Text + "=" + Feld<string>(dialog, "t_Int"));
+                }
+                Assert.Equal(-1, Feld<ComboBox>(dialog, "comboBox_RAW_Integrationszeit").SelectedIndex);
+
+                // Ohne COM-Port: RAW-Start meldet es, RAW-Stopp gibt die Knöpfe wieder frei.
+                Ereignis(Feld<Button>(dialog, "btn_raw_Start"), "Click", EventArgs.Empty);
+                Ereignis(Feld<Button>(dialog, "btn_raw_Stop"), "Click", EventArgs.Empty);
+                Assert.True(Feld<Button>(dialog, "btn_raw_Start").Enabled);
+            }
+            catch (Exception e)
+            {
+                fehler = e;
             }
             dialog.Close();
         };
 
-        Bediene(() => typeof(GUI).GetMethod("btnScope_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(gui, new object[] { null, EventArgs.Empty }), scope, "OK");
+        Bediene(() => typeof(GUI).GetMethod("btnScope_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(gui, new object[] { null, EventArgs.Empty }), scope, "OK", "OK");
 
-        Assert.Equal("Can not open COM-Port. Choose an other COM-Port.", meldungen.Single());
-        Assert.Equal(new[] { "0", "1", "0" }, integrationszeiten);
+        Assert.Null(fehler);
+        Assert.Equal(new[] { "Can not open COM-Port. Choose an other COM-Port.", "Please select one COM-Port." }, meldungen);
+        Assert.Equal(new[] { "120 ms=8", "150 ms=9", "120 ms=8", "10 ms=0", "10 ms=0" }, integrationszeiten);
         Assert.False(Feld<Button>("btnScope").Visible);
     }
 }
