@@ -416,15 +416,17 @@ public class GUITests : IDisposable
             {
                 Feld<Button>(dialog, "btn_scope_Start").PerformClick();
                 ComboBox zeit = Feld<ComboBox>(dialog, "comboBox_scope_Integrationszeit");
-                foreach (int y in new[] { 2, 2, 20, -1, 20 })
+                Action notiere = () => integrationszeiten.Add(zeit.Text + "=" + Feld<string>(dialog, "t_Int"));
+                foreach (int y in new[] { 2, 2, 20 })
                 {
-                    // y = -1: zuerst die kürzeste Zeit wählen, dann abwärts klicken.
-                    if (y < 0)
-                        zeit.SelectedIndex = 0;
-                    else
-                        Ereignis(Feld<Control>(dialog, "axSpinButton1"), "MouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, y, 0));
-                    integrationszeiten.Add(zeit.Text + "=" + Feld<string>(dialog, "t_Int"));
+                    Ereignis(Feld<Control>(dialog, "axSpinButton1"), "MouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, y, 0));
+                    notiere();
                 }
+                // Aus der Liste die kürzeste Zeit gewählt, dann abwärts geklickt: sie bleibt stehen.
+                zeit.SelectedIndex = 0;
+                notiere();
+                Ereignis(Feld<Control>(dialog, "axSpinButton1"), "MouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 20, 0));
+                notiere();
                 Assert.Equal(-1, Feld<ComboBox>(dialog, "comboBox_RAW_Integrationszeit").SelectedIndex);
 
                 // Ohne COM-Port: RAW-Start meldet es, RAW-Stopp gibt die Knöpfe wieder frei.
