@@ -226,7 +226,7 @@ namespace WindowsFormsApplication1
 			this.btn_DE = new Button();
 			this.label_keineMessung = new Label();
 			this.statusStrip1 = new StatusStrip();
-			this.toolStripStatuslbl_xAchse = new ToolStripStatusLabel();
+			this.toolStripStatuslbl_Status = new ToolStripStatusLabel();
 			this.comboBox_Spektralbereich = new ComboBox();
 			this.groupBox2 = new GroupBox();
 			this.lblGesamt = new Label();
@@ -1432,19 +1432,19 @@ namespace WindowsFormsApplication1
 			this.statusStrip1.Font = new Font("Microsoft Sans Serif", 6.75F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
 			this.statusStrip1.BackColor = Color.White;
 			this.statusStrip1.Items.AddRange(new ToolStripItem[] {
-				this.toolStripStatuslbl_xAchse});
+				this.toolStripStatuslbl_Status});
 			this.statusStrip1.Location = new Point(0, 708);
 			this.statusStrip1.Name = "statusStrip1";
 			this.statusStrip1.Size = new Size(1008, 22);
 			this.statusStrip1.TabIndex = 10;
 			this.statusStrip1.Text = "statusStrip1";
 			// 
-			// toolStripStatuslbl_xAchse
+			// toolStripStatuslbl_Status
 			// 
-			this.toolStripStatuslbl_xAchse.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
-			this.toolStripStatuslbl_xAchse.Name = "toolStripStatuslbl_xAchse";
-			this.toolStripStatuslbl_xAchse.Size = new Size(143, 17);
-			this.toolStripStatuslbl_xAchse.Text = "";
+			this.toolStripStatuslbl_Status.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
+			this.toolStripStatuslbl_Status.Name = "toolStripStatuslbl_Status";
+			this.toolStripStatuslbl_Status.Size = new Size(143, 17);
+			this.toolStripStatuslbl_Status.Text = "";
 			// 
 			// comboBox_Spektralbereich
 			// 

@@ -160,44 +160,44 @@ namespace WindowsFormsApplication1
             if (id_Status == 1)
             {
                 if (ausgewaehlteSprache == "DE")
-                    toolStripStatuslbl_xAchse.Text = geraeteName + "[" + uvpad_Serienummer + "]: Messungen werden importiert...";
+                    toolStripStatuslbl_Status.Text = geraeteName + "[" + uvpad_Serienummer + "]: Messungen werden importiert...";
                 else
-                    toolStripStatuslbl_xAchse.Text = geraeteName + "[" + uvpad_Serienummer + "]: Importing measurements...";
+                    toolStripStatuslbl_Status.Text = geraeteName + "[" + uvpad_Serienummer + "]: Importing measurements...";
             }
             else if (id_Status == 2)
             {
                 if (ausgewaehlteSprache == "DE")
-                    toolStripStatuslbl_xAchse.Text = geraeteName + "[" + uvpad_Serienummer + "] verbunden: Ein Fehler ist aufgetreten. Starten sie die Software erneut.";
+                    toolStripStatuslbl_Status.Text = geraeteName + "[" + uvpad_Serienummer + "] verbunden: Ein Fehler ist aufgetreten. Starten sie die Software erneut.";
                 else
-                    toolStripStatuslbl_xAchse.Text = geraeteName + "[" + uvpad_Serienummer + "] connected: An error has occurred. Restart the software.";
+                    toolStripStatuslbl_Status.Text = geraeteName + "[" + uvpad_Serienummer + "] connected: An error has occurred. Restart the software.";
             }
             else if (id_Status == 3)
             {
                 if (ausgewaehlteSprache == "DE")
-                    toolStripStatuslbl_xAchse.Text = geraeteName + "[" + uvpad_Serienummer + "] verbunden";
+                    toolStripStatuslbl_Status.Text = geraeteName + "[" + uvpad_Serienummer + "] verbunden";
                 else
-                    toolStripStatuslbl_xAchse.Text = geraeteName + "[" + uvpad_Serienummer + "] connected";
+                    toolStripStatuslbl_Status.Text = geraeteName + "[" + uvpad_Serienummer + "] connected";
             }
             else if (id_Status == 4)
             {
                 if (ausgewaehlteSprache == "DE")
-                    toolStripStatuslbl_xAchse.Text = geraeteName + "[" + uvpad_Serienummer + "]: Keine Messungen verfügbar.";
+                    toolStripStatuslbl_Status.Text = geraeteName + "[" + uvpad_Serienummer + "]: Keine Messungen verfügbar.";
                 else
-                    toolStripStatuslbl_xAchse.Text = geraeteName + "[" + uvpad_Serienummer + "]: No measurements available.";
+                    toolStripStatuslbl_Status.Text = geraeteName + "[" + uvpad_Serienummer + "]: No measurements available.";
             }
             else if (id_Status == 5)
             {
                 if (ausgewaehlteSprache == "DE")
-                    toolStripStatuslbl_xAchse.Text = geraeteName + "[" + uvpad_Serienummer + "] nicht verbunden.";
+                    toolStripStatuslbl_Status.Text = geraeteName + "[" + uvpad_Serienummer + "] nicht verbunden.";
                 else
-                    toolStripStatuslbl_xAchse.Text = geraeteName + "[" + uvpad_Serienummer + "] not connected.";
+                    toolStripStatuslbl_Status.Text = geraeteName + "[" + uvpad_Serienummer + "] not connected.";
             }
             else if (id_Status == 6) // Für den Scope Modus
             {
                 if (ausgewaehlteSprache == "DE")
-                    toolStripStatuslbl_xAchse.Text = "Messgerät nicht verbunden.";
+                    toolStripStatuslbl_Status.Text = "Messgerät nicht verbunden.";
                 else
-                    toolStripStatuslbl_xAchse.Text = "Measuring instrument not connected.";
+                    toolStripStatuslbl_Status.Text = "Measuring instrument not connected.";
             }
         }
 

@@ -238,16 +238,16 @@ namespace WindowsFormsApplication1
             }
 
             //Wirkfunktion
-            string test;
+            string wirkfunktion;
             for (int j = 0; j < maximaleAnzahlMessungen; j++)
             {
-                test = "";
+                wirkfunktion = "";
                 int datenpos = 6331;
                     // The action function name is 19 elements starting at 6331. Each element is a
                     // hex character code, so "55" becomes 'U'.
                     for (int i = 0; i < 19; i++)
-                        test = test + (System.Convert.ToString((char)System.Convert.ToInt32(wholeString[i + datenpos + j * bytesProMessung], 16)));
-                wirkfunktionInMessung[j, 0] = test;
+                        wirkfunktion = wirkfunktion + (System.Convert.ToString((char)System.Convert.ToInt32(wholeString[i + datenpos + j * bytesProMessung], 16)));
+                wirkfunktionInMessung[j, 0] = wirkfunktion;
             }
 
             //Ergebnisse durch Integrationszeit teilen und mit Kalibrierfaktor multiplizieren

@@ -212,7 +212,7 @@ namespace WindowsFormsApplication1
         private TabPage tabPage4;
         private SerialPort serialPort1;
         private StatusStrip statusStrip1;
-        private ToolStripStatusLabel toolStripStatuslbl_xAchse;
+        private ToolStripStatusLabel toolStripStatuslbl_Status;
 
 
         //==================================================================================================================
