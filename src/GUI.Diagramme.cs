@@ -159,7 +159,7 @@ namespace WindowsFormsApplication1
         private void loescheAlleCharts(bool spektralZeichnen)
         {
             int nummerMessung=0;
-            if (dataGridView1.RowCount.ToString() != "0")
+            if (dataGridView1.RowCount != 0)
             {
 
                 for (int zeilennummerSchleife = 0; zeilennummerSchleife < maximaleAnzahlMessungen; zeilennummerSchleife++)
@@ -392,13 +392,13 @@ namespace WindowsFormsApplication1
             else
             {
                 durchENTERaufgerufen = false;
-                if ((Convert.ToInt32(textBox_xmax.Text.ToString()) - Convert.ToInt32(textBox_xmin.Text.ToString())) < 20)
+                if ((Convert.ToInt32(textBox_xmax.Text) - Convert.ToInt32(textBox_xmin.Text)) < 20)
                     intervall = 19;
-                else if ((Convert.ToInt32(textBox_xmax.Text.ToString()) - Convert.ToInt32(textBox_xmin.Text.ToString())) < 40)
+                else if ((Convert.ToInt32(textBox_xmax.Text) - Convert.ToInt32(textBox_xmin.Text)) < 40)
                     intervall = 39;
-                else if ((Convert.ToInt32(textBox_xmax.Text.ToString()) - Convert.ToInt32(textBox_xmin.Text.ToString())) < 100)
+                else if ((Convert.ToInt32(textBox_xmax.Text) - Convert.ToInt32(textBox_xmin.Text)) < 100)
                     intervall = 99;
-                else if ((Convert.ToInt32(textBox_xmax.Text.ToString()) - Convert.ToInt32(textBox_xmin.Text.ToString())) >= 100)
+                else if ((Convert.ToInt32(textBox_xmax.Text) - Convert.ToInt32(textBox_xmin.Text)) >= 100)
                     intervall = 100;
             }
 

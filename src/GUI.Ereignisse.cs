@@ -434,11 +434,11 @@ namespace WindowsFormsApplication1
                         // Each sample covers 0.25 s, so dose is the sum of irradiance times 0.25,
                         // added up over all marked measurements. Example: 8 samples at 4 mW/cm²
                         // give 8 × 4 × 0.25 = 8 mJ/cm².
-                        dosis_gesamt = dosis_gesamt + System.Convert.ToDouble(zeitverlauf_array_pos_messwerte_Gesamt[i, j] * 0.25);
-                        dosis_uva = dosis_uva + System.Convert.ToDouble(zeitverlauf_array_pos_messwerte_UVA[i, j] * 0.25);
-                        dosis_uvb = dosis_uvb + System.Convert.ToDouble(zeitverlauf_array_pos_messwerte_UVB[i, j] * 0.25);
-                        dosis_uvc = dosis_uvc + System.Convert.ToDouble(zeitverlauf_array_pos_messwerte_UVC[i, j] * 0.25);
-                        dosis_vis = dosis_vis + System.Convert.ToDouble(zeitverlauf_array_pos_messwerte_VIS[i, j] * 0.25);
+                        dosis_gesamt = dosis_gesamt + zeitverlauf_array_pos_messwerte_Gesamt[i, j] * 0.25;
+                        dosis_uva = dosis_uva + zeitverlauf_array_pos_messwerte_UVA[i, j] * 0.25;
+                        dosis_uvb = dosis_uvb + zeitverlauf_array_pos_messwerte_UVB[i, j] * 0.25;
+                        dosis_uvc = dosis_uvc + zeitverlauf_array_pos_messwerte_UVC[i, j] * 0.25;
+                        dosis_vis = dosis_vis + zeitverlauf_array_pos_messwerte_VIS[i, j] * 0.25;
                     }
                     // Later marked rows overwrite both values, so they always come from the last
                     // marked row. With no row marked, the row stays 0 and the device total stays
@@ -505,22 +505,22 @@ namespace WindowsFormsApplication1
                 // Enter is character 13. All four range boxes are checked, not only the sender.
                 // Any non-digit, including a minus sign, empties that box and ends the handling;
                 // an empty box ends it too, since the branches below parse the other boxes as well.
-                if (System.Text.RegularExpressions.Regex.IsMatch(textBox_xmin.Text.ToString(), "[^0-9]|^$"))
+                if (System.Text.RegularExpressions.Regex.IsMatch(textBox_xmin.Text, "[^0-9]|^$"))
                 {
                     textBox_xmin.Text = "";
                     return;
                 }
-                else if (System.Text.RegularExpressions.Regex.IsMatch(textBox_xmax.Text.ToString(), "[^0-9]|^$"))
+                else if (System.Text.RegularExpressions.Regex.IsMatch(textBox_xmax.Text, "[^0-9]|^$"))
                 {
                     textBox_xmax.Text = "";
                     return;
                     }
-                else if (System.Text.RegularExpressions.Regex.IsMatch(textBox_ymin.Text.ToString(), "[^0-9]|^$"))
+                else if (System.Text.RegularExpressions.Regex.IsMatch(textBox_ymin.Text, "[^0-9]|^$"))
                 {
                     textBox_ymin.Text = "";
                     return;
                 }
-                else if (System.Text.RegularExpressions.Regex.IsMatch(textBox_ymax.Text.ToString(), "[^0-9]|^$"))
+                else if (System.Text.RegularExpressions.Regex.IsMatch(textBox_ymax.Text, "[^0-9]|^$"))
                 {
                     textBox_ymax.Text = "";
                     return;
@@ -540,19 +540,19 @@ namespace WindowsFormsApplication1
                     catch
                     (System.OverflowException)
                     {          
-                        if (textbox.Name == textBox_xmin.Name.ToString())
+                        if (textbox.Name == textBox_xmin.Name)
                         {
                             textBox_xmin.Text = "0";
                         }
-                        else if (textbox.Name == textBox_xmax.Name.ToString())
+                        else if (textbox.Name == textBox_xmax.Name)
                         {
                             textBox_xmax.Text = "120";
                         }
-                        else if (textbox.Name == textBox_ymin.Name.ToString())
+                        else if (textbox.Name == textBox_ymin.Name)
                         {
                             textBox_ymin.Text = "0";
                         }
-                        else if (textbox.Name == textBox_ymax.Name.ToString())
+                        else if (textbox.Name == textBox_ymax.Name)
                         {
                             textBox_ymax.Text = "500";
                         }
@@ -561,40 +561,40 @@ namespace WindowsFormsApplication1
                     // & evaluates every operand. The X minimum accepts 0 to 119 and the X maximum
                     // 1 to 120, each kept on its side of the opposite axis bound. Y values only
                     // need to stay on their side of the opposite bound.
-                    if (textBoxName == textBox_xmin.Name.ToString() & Convert.ToInt32(textBox_xmin.Text.ToString()) >= 0 & Convert.ToInt32(textBox_xmin.Text.ToString()) < 120 &
-                        Convert.ToInt32(textBox_xmin.Text.ToString()) < chartSpectrum2.ChartAreas[0].AxisX.Maximum)
+                    if (textBoxName == textBox_xmin.Name & Convert.ToInt32(textBox_xmin.Text) >= 0 & Convert.ToInt32(textBox_xmin.Text) < 120 &
+                        Convert.ToInt32(textBox_xmin.Text) < chartSpectrum2.ChartAreas[0].AxisX.Maximum)
                     {
                         // Raised before the X axis is refit, so the flag is already set while that
                         // call runs.
                         durchENTERaufgerufen = true;
-                        chartSpectrum2.ChartAreas[0].AxisX.Minimum = (double)Convert.ToInt32(textBox_xmin.Text.ToString());
+                        chartSpectrum2.ChartAreas[0].AxisX.Minimum = Convert.ToInt32(textBox_xmin.Text);
                         set_max_X_Value_Chart_Zeitverlauf();
                         // Berechne max. Werte
                         berechneMaxStaerkeUndMaxDosis(Convert.ToInt32(textBox_xmin.Text), Convert.ToInt32(textBox_xmax.Text));
                         return;
                     }
-                    else if (textBoxName == textBox_xmax.Name.ToString() & Convert.ToInt32(textBox_xmax.Text.ToString()) > 0 & Convert.ToInt32(textBox_xmax.Text.ToString()) <= 120 &
-                        Convert.ToInt32(textBox_xmax.Text.ToString()) > chartSpectrum2.ChartAreas[0].AxisX.Minimum)
+                    else if (textBoxName == textBox_xmax.Name & Convert.ToInt32(textBox_xmax.Text) > 0 & Convert.ToInt32(textBox_xmax.Text) <= 120 &
+                        Convert.ToInt32(textBox_xmax.Text) > chartSpectrum2.ChartAreas[0].AxisX.Minimum)
                     {
                         durchENTERaufgerufen = true;
-                        chartSpectrum2.ChartAreas[0].AxisX.Maximum = (double)Convert.ToInt32(textBox_xmax.Text.ToString());
+                        chartSpectrum2.ChartAreas[0].AxisX.Maximum = Convert.ToInt32(textBox_xmax.Text);
                         set_max_X_Value_Chart_Zeitverlauf();
                         // Berechne max. Werte
                         berechneMaxStaerkeUndMaxDosis(Convert.ToInt32(textBox_xmin.Text), Convert.ToInt32(textBox_xmax.Text));
                         return;
                     }
-                    else if (textBoxName == textBox_ymin.Name.ToString() & Convert.ToInt32(textBox_ymin.Text.ToString()) < chartSpectrum2.ChartAreas[0].AxisY.Maximum)
+                    else if (textBoxName == textBox_ymin.Name & Convert.ToInt32(textBox_ymin.Text) < chartSpectrum2.ChartAreas[0].AxisY.Maximum)
                     {
                         // Y changes recompute the values too, although the result depends only on
                         // the X boxes.
-                        chartSpectrum2.ChartAreas[0].AxisY.Minimum = (double)Convert.ToInt32(textBox_ymin.Text.ToString());
+                        chartSpectrum2.ChartAreas[0].AxisY.Minimum = Convert.ToInt32(textBox_ymin.Text);
                         // Berechne max. Werte
                         berechneMaxStaerkeUndMaxDosis(Convert.ToInt32(textBox_xmin.Text), Convert.ToInt32(textBox_xmax.Text));
                         return;
                     }
-                    else if (textBoxName == textBox_ymax.Name.ToString() & Convert.ToInt32(textBox_ymax.Text.ToString()) > chartSpectrum2.ChartAreas[0].AxisY.Minimum)
+                    else if (textBoxName == textBox_ymax.Name & Convert.ToInt32(textBox_ymax.Text) > chartSpectrum2.ChartAreas[0].AxisY.Minimum)
                     {
-                        chartSpectrum2.ChartAreas[0].AxisY.Maximum = (double)Convert.ToInt32(textBox_ymax.Text.ToString());
+                        chartSpectrum2.ChartAreas[0].AxisY.Maximum = Convert.ToInt32(textBox_ymax.Text);
                         // Berechne max. Werte
                         berechneMaxStaerkeUndMaxDosis(Convert.ToInt32(textBox_xmin.Text), Convert.ToInt32(textBox_xmax.Text));
                     }

@@ -541,17 +541,17 @@ namespace WindowsFormsApplication1
                                     // Duration in seconds is the stored count × 0.25 + 1. For
                                     // example, a count of 8 gives 8 × 0.25 + 1 = 3.
                                     if (ausgewaehlteSprache == "DE")
-                                        sw.Write((((double)messdauer_t[i, 0]) * 0.25 + 1.0) + ";");
+                                        sw.Write((messdauer_t[i, 0] * 0.25 + 1.0) + ";");
                                     else
-                                        sw.Write((((double)messdauer_t[i, 0]) * ((double)0.25) + ((double)1.0)).ToString().Replace(",", ".") + ";");
+                                        sw.Write((messdauer_t[i, 0] * 0.25 + 1.0).ToString().Replace(",", ".") + ";");
                                 }
                             }
                             else if ((name == "btnExport_Alle") && (dataGridView1["Messung", i].Value.ToString() != " * Keine Messung * "))
                             {
                                 if (ausgewaehlteSprache == "DE")
-                                    sw.Write((((double)messdauer_t[i, 0]) * 0.25 + 1.0) + ";");
+                                    sw.Write((messdauer_t[i, 0] * 0.25 + 1.0) + ";");
                                 else
-                                    sw.Write((((double)messdauer_t[i, 0]) * ((double)0.25) + ((double)1.0)).ToString().Replace(",", ".") + ";");
+                                    sw.Write((messdauer_t[i, 0] * 0.25 + 1.0).ToString().Replace(",", ".") + ";");
                             }
                         }
                         sw.Write(Environment.NewLine);

@@ -208,7 +208,7 @@ namespace WindowsFormsApplication1
             // Linear pixel-to-wavelength mapping over 512 pixels: with offset 190 and step 0.5,
             // pixel 10 maps to 195 nm.
             for (int i = 0; i < 512; i++)
-                    wellenlaenge[i] = (Convert.ToDouble(delta_lambda))*(Convert.ToDouble(i)) + Convert.ToDouble(uv_offset);
+                    wellenlaenge[i] = Convert.ToDouble(delta_lambda) * i + Convert.ToDouble(uv_offset);
 
             // Pixel nearest 200 nm, the inverse of the mapping above; with offset 190 and step 0.5
             // this gives (200 - 190) / 0.5 = 20. A zero step would divide by zero.
@@ -277,7 +277,7 @@ namespace WindowsFormsApplication1
                     dataGridView1.Rows[i].Cells["Aussteuerung"].Value = Convert.ToString(aussteuerungInProzent[i, 0]) + " %";
                     // messdauer_t is stored in quarter seconds; e.g. a raw value of 10 gives 10 *
                     // 0.25 = 2.5, rounded to 2 s (Math.Round uses banker's rounding at .5).
-                    dataGridView1.Rows[i].Cells["Messdauer"].Value = Convert.ToString(Math.Round(messdauer_t[i, 0] * (0.25), 0)) + " s";
+                    dataGridView1.Rows[i].Cells["Messdauer"].Value = Convert.ToString(Math.Round(messdauer_t[i, 0] * 0.25, 0)) + " s";
                     dgvRow++;
                 }
                 // Leere Speicherplätze nach der ersten Messung werden als formatierte Leerzeile eingefügt.

@@ -17,30 +17,30 @@ namespace WindowsFormsApplication1
                 // Each record is an array of hex byte strings, one per element, and a record spans
                 // bytesProMessung elements. The first two elements together form the year, and
                 // elements 2 to 6 hold the month, day, hour, minute and second.
-                timestamp_zumWeiterVerarbeiten[i, 0] = System.Convert.ToString(wholeString[i * bytesProMessung]) + System.Convert.ToString(wholeString[1 + i * bytesProMessung] + "_" +
-                     System.Convert.ToString(wholeString[2 + i * bytesProMessung]) + "_" +
-                     System.Convert.ToString(wholeString[3 + i * bytesProMessung]) + "_" +
-                     System.Convert.ToString(wholeString[4 + i * bytesProMessung]) + "_" +
-                     System.Convert.ToString(wholeString[5 + i * bytesProMessung]) + "_" +
-                     System.Convert.ToString(wholeString[6 + i * bytesProMessung]));
+                timestamp_zumWeiterVerarbeiten[i, 0] = wholeString[i * bytesProMessung] + wholeString[1 + i * bytesProMessung] + "_" +
+                     wholeString[2 + i * bytesProMessung] + "_" +
+                     wholeString[3 + i * bytesProMessung] + "_" +
+                     wholeString[4 + i * bytesProMessung] + "_" +
+                     wholeString[5 + i * bytesProMessung] + "_" +
+                     wholeString[6 + i * bytesProMessung];
 
                 // German order is day.month.year. For the elements
                 // "20","14","05","31","12","00","07" this gives "31.05.2014 - 12:00:07".
-                timestamp_de[i, 0] = System.Convert.ToString(wholeString[3 + i * bytesProMessung]) + "." +
-                    System.Convert.ToString(wholeString[2 + i * bytesProMessung]) + "." +
-                    System.Convert.ToString(wholeString[i * bytesProMessung]) + System.Convert.ToString(wholeString[1 + i * bytesProMessung]) + " - " +
-                    System.Convert.ToString(wholeString[4 + i * bytesProMessung]) + ":" +
-                    System.Convert.ToString(wholeString[5 + i * bytesProMessung]) + ":" +
-                    System.Convert.ToString(wholeString[6 + i * bytesProMessung]);
+                timestamp_de[i, 0] = wholeString[3 + i * bytesProMessung] + "." +
+                    wholeString[2 + i * bytesProMessung] + "." +
+                    wholeString[i * bytesProMessung] + wholeString[1 + i * bytesProMessung] + " - " +
+                    wholeString[4 + i * bytesProMessung] + ":" +
+                    wholeString[5 + i * bytesProMessung] + ":" +
+                    wholeString[6 + i * bytesProMessung];
 
                 // English order is month/day/year, so the same elements give "05/31/2014 -
                 // 12:00:07".
-                timestamp_en[i, 0] = System.Convert.ToString(wholeString[2 + i * bytesProMessung]) + "/" +
-                    System.Convert.ToString(wholeString[3 + i * bytesProMessung]) + "/" +
-                    System.Convert.ToString(wholeString[i * bytesProMessung]) + System.Convert.ToString(wholeString[1 + i * bytesProMessung]) + " - " +
-                    System.Convert.ToString(wholeString[4 + i * bytesProMessung]) + ":" +
-                    System.Convert.ToString(wholeString[5 + i * bytesProMessung]) + ":" +
-                    System.Convert.ToString(wholeString[6 + i * bytesProMessung]);
+                timestamp_en[i, 0] = wholeString[2 + i * bytesProMessung] + "/" +
+                    wholeString[3 + i * bytesProMessung] + "/" +
+                    wholeString[i * bytesProMessung] + wholeString[1 + i * bytesProMessung] + " - " +
+                    wholeString[4 + i * bytesProMessung] + ":" +
+                    wholeString[5 + i * bytesProMessung] + ":" +
+                    wholeString[6 + i * bytesProMessung];
             }
 
             //Spektrum formatieren und in delegate 'DisplayText' übergeben
@@ -161,10 +161,10 @@ namespace WindowsFormsApplication1
             {
                 datenpos2 = 6311;
                 // The measurement duration is one 4-element little-endian value at element 6311.
-                messdauer_t[i, 0] = Convert.ToInt64(uint.Parse((wholeString[+3 + datenpos2 + i * bytesProMessung])
-                + (wholeString[+2 + datenpos2 + i * bytesProMessung])
-                + (wholeString[+1 + datenpos2 + i * bytesProMessung])
-                + (wholeString[+datenpos2 + i * bytesProMessung]), System.Globalization.NumberStyles.HexNumber));
+                messdauer_t[i, 0] = Convert.ToInt64(uint.Parse((wholeString[3 + datenpos2 + i * bytesProMessung])
+                + (wholeString[2 + datenpos2 + i * bytesProMessung])
+                + (wholeString[1 + datenpos2 + i * bytesProMessung])
+                + (wholeString[datenpos2 + i * bytesProMessung]), System.Globalization.NumberStyles.HexNumber));
                 
             }
 
@@ -273,7 +273,7 @@ namespace WindowsFormsApplication1
             // Only channels 0 to 510 are plotted, with the wavelength table as the X values.
             for (int i = 0; i < 511; i++)
             {
-                chartSpectrum.Series[nummerMessung].Points.AddXY((wellenlaenge[i]), spektrum_array_pos_messwerte[datenPosition, i]);
+                chartSpectrum.Series[nummerMessung].Points.AddXY(wellenlaenge[i], spektrum_array_pos_messwerte[datenPosition, i]);
                 delta_X=delta_X+System.Convert.ToDouble(delta_lambda);
             }
         }
@@ -293,42 +293,42 @@ namespace WindowsFormsApplication1
                     if (i == 0)
                         chartSpectrum2.Series[nummerMessung].Points.AddXY(0, 0);
                     else
-                        chartSpectrum2.Series[nummerMessung].Points.AddXY((n), zeitverlauf_array_pos_messwerte_Gesamt[datenPosition, i]);
+                        chartSpectrum2.Series[nummerMessung].Points.AddXY(n, zeitverlauf_array_pos_messwerte_Gesamt[datenPosition, i]);
                 }
                 else if (comboBox_Spektralbereich.SelectedIndex == 1)
                 {
                     if (i == 0)
                         chartSpectrum2.Series[nummerMessung].Points.AddXY(0, 0);
                     else
-                        chartSpectrum2.Series[nummerMessung].Points.AddXY((n), zeitverlauf_array_pos_messwerte_Gesamt[datenPosition, i]);
+                        chartSpectrum2.Series[nummerMessung].Points.AddXY(n, zeitverlauf_array_pos_messwerte_Gesamt[datenPosition, i]);
                 }
                 else if (comboBox_Spektralbereich.SelectedIndex == 2)
                 {
                     if (i == 0)
                         chartSpectrum2.Series[nummerMessung].Points.AddXY(0, 0);
                     else
-                        chartSpectrum2.Series[nummerMessung].Points.AddXY((n), zeitverlauf_array_pos_messwerte_UVA[datenPosition, i]);
+                        chartSpectrum2.Series[nummerMessung].Points.AddXY(n, zeitverlauf_array_pos_messwerte_UVA[datenPosition, i]);
                 }
                 else if (comboBox_Spektralbereich.SelectedIndex == 3)
                 {
                     if (i == 0)
                         chartSpectrum2.Series[nummerMessung].Points.AddXY(0, 0);
                     else
-                        chartSpectrum2.Series[nummerMessung].Points.AddXY((n), zeitverlauf_array_pos_messwerte_UVB[datenPosition, i]);
+                        chartSpectrum2.Series[nummerMessung].Points.AddXY(n, zeitverlauf_array_pos_messwerte_UVB[datenPosition, i]);
                 }
                 else if (comboBox_Spektralbereich.SelectedIndex == 4)
                 {
                     if (i == 0)
                         chartSpectrum2.Series[nummerMessung].Points.AddXY(0, 0);
                     else
-                        chartSpectrum2.Series[nummerMessung].Points.AddXY((n), zeitverlauf_array_pos_messwerte_UVC[datenPosition, i]);
+                        chartSpectrum2.Series[nummerMessung].Points.AddXY(n, zeitverlauf_array_pos_messwerte_UVC[datenPosition, i]);
                 }
                 else if (comboBox_Spektralbereich.SelectedIndex == 5)
                 {
                     if (i == 0)
                         chartSpectrum2.Series[nummerMessung].Points.AddXY(0, 0);
                     else
-                        chartSpectrum2.Series[nummerMessung].Points.AddXY((n), zeitverlauf_array_pos_messwerte_VIS[datenPosition, i]);
+                        chartSpectrum2.Series[nummerMessung].Points.AddXY(n, zeitverlauf_array_pos_messwerte_VIS[datenPosition, i]);
                 }
                 n = n + 0.25;
             }
@@ -343,10 +343,10 @@ namespace WindowsFormsApplication1
             {
                 // Series 10 to 13 must already exist in chartSpectrum2. Points are appended, so
                 // calling this again without clearing the series duplicates the curves.
-                chartSpectrum2.Series[10].Points.AddXY((n), zeitverlauf_array_pos_messwerte_UVA[Datenposition, i]);
-                chartSpectrum2.Series[11].Points.AddXY((n), zeitverlauf_array_pos_messwerte_UVB[Datenposition, i]);
-                chartSpectrum2.Series[12].Points.AddXY((n), zeitverlauf_array_pos_messwerte_UVC[Datenposition, i]);
-                chartSpectrum2.Series[13].Points.AddXY((n), zeitverlauf_array_pos_messwerte_VIS[Datenposition, i]);
+                chartSpectrum2.Series[10].Points.AddXY(n, zeitverlauf_array_pos_messwerte_UVA[Datenposition, i]);
+                chartSpectrum2.Series[11].Points.AddXY(n, zeitverlauf_array_pos_messwerte_UVB[Datenposition, i]);
+                chartSpectrum2.Series[12].Points.AddXY(n, zeitverlauf_array_pos_messwerte_UVC[Datenposition, i]);
+                chartSpectrum2.Series[13].Points.AddXY(n, zeitverlauf_array_pos_messwerte_VIS[Datenposition, i]);
 
                 n = n + 0.25;
             }
