@@ -14,8 +14,6 @@ namespace WindowsFormsApplication1
 
         int messwert = 0;
         int countBytesReceived = -1;
-        string hexString;
-        string asciiString;
         double deltaX_spektrum = 200;
         double deltaX_rohdaten = 0;
         public string comPortUVpad = "";
@@ -184,8 +182,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void sendStringAnComPort(string TX_string)      //String an COM-Port bzw. das UVpad schicken
         {
-            byte testsingle = Convert.ToByte(TX_string);
-            byte[] single = new byte[] { testsingle };
+            byte[] single = new byte[] { Convert.ToByte(TX_string) };
             serialPort_scope.Write(single, 0, 1);
 
         }
@@ -345,8 +342,7 @@ namespace WindowsFormsApplication1
                 {
                     countBytesReceived++;
 
-                    asciiString = s;
-                    wholeString[countBytesReceived] = asciiString;
+                    wholeString[countBytesReceived] = s;
 
                     // A frame is complete when index 2049 is filled, which is 2050 tokens.
                     // formatData then reads indexes 0 to 2047, which is 512 × 4 tokens. After that
@@ -370,9 +366,7 @@ namespace WindowsFormsApplication1
 
             serialPort_scope.Read(ReceiveByte, 0, receiveCount);
 
-            hexString = Convert.ToString(ByteToHex(ReceiveByte));
-
-            collectByteFromBoard(hexString);
+            collectByteFromBoard(ByteToHex(ReceiveByte));
           
         }
 
@@ -383,10 +377,7 @@ namespace WindowsFormsApplication1
         {
             if (serialPort_scope.IsOpen == true)
             {
-                string TX_string = "201";
-                byte testsingle = Convert.ToByte(TX_string);
-                byte[] single = new byte[] { testsingle };
-                serialPort_scope.Write(single, 0, 1);
+                sendStringAnComPort("201");
                 serialPort_scope.Close();
             }
         }
@@ -395,7 +386,7 @@ namespace WindowsFormsApplication1
         {
 
             // new StreamWriter(path) creates the file or overwrites an existing one.
-            StreamWriter writer = new StreamWriter(Convert.ToString(textBox_logfile.Text));
+            StreamWriter writer = new StreamWriter(textBox_logfile.Text);
 
             // Writes the last formatted frame, one reading per line, 512 lines in all.
             for (int i = 0; i < 512; i++)
