@@ -500,9 +500,9 @@ namespace WindowsFormsApplication1
 
             
             // fehlerhafte Einträge verwerfen
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
-                // Enter is character 13. All four range boxes are checked, not only the sender.
+                // All four range boxes are checked, not only the sender.
                 // Any non-digit, including a minus sign, empties that box and ends the handling;
                 // an empty box ends it too, since the branches below parse the other boxes as well.
                 if (System.Text.RegularExpressions.Regex.IsMatch(textBox_xmin.Text, "[^0-9]|^$"))
@@ -527,7 +527,7 @@ namespace WindowsFormsApplication1
                 }
             }
             
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (textbox.Text != "")
                 {          
