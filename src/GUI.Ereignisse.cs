@@ -496,7 +496,7 @@ namespace WindowsFormsApplication1
         {
             TextBox textbox = (TextBox)sender;
             string textBoxName = textbox.Name;
-            int input_xmin;
+            int eingabe;
 
             
             // fehlerhafte Einträge verwerfen
@@ -535,7 +535,7 @@ namespace WindowsFormsApplication1
                     try{
                         // Only the sender's text is parsed here. An overflow resets that box to
                         // its default (X 0 to 120, Y 0 to 500) without changing the chart.
-                        input_xmin = Convert.ToInt32(textbox.Text);
+                        eingabe = Convert.ToInt32(textbox.Text);
                         }
                     catch
                     (System.OverflowException)
