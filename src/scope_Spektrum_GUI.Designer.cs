@@ -693,7 +693,7 @@ namespace WindowsFormsApplication1
             this.Name = "scope_Spektrum_GUI";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Scope Messung - SeldaLix UVpad";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form2_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.scope_Spektrum_GUI_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.chart1)).EndInit();
             this.groupBox_scope_Integrationszeit.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.axSpinButton1)).EndInit();

@@ -373,7 +373,7 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// If a measurement is still running, sends stop byte 201 before the window closes.
         /// </summary>
-        private void Form2_FormClosing(object sender, FormClosingEventArgs e) //Fenster wird mit X geschlossen
+        private void scope_Spektrum_GUI_FormClosing(object sender, FormClosingEventArgs e) //Fenster wird mit X geschlossen
         {
             if (serialPort_scope.IsOpen == true)
             {
